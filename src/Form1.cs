@@ -1,0 +1,238 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace WXCleaner
+{
+    public partial class Form1 : Form
+    {
+        /// <summary>
+        /// Holds the last "WeChat Files" folder found; every delete and refresh builds its paths
+        /// from this one folder.
+        /// </summary>
+        string prefixPath = String.Empty;
+        bool isChecked = false;
+
+        public Form1()
+        {
+            InitializeComponent();
+            // Walks every directory on every drive before the form is shown, so startup can take
+            // long on large disks.
+            FindDirectory("WeChat Files");
+            // Stay disabled until an account is selected, since both handlers need
+            // lstUser.SelectedItem.
+            btnDeleteAll.Enabled = false;
+            btnDeleteChoose.Enabled = false;
+        }
+
+        private void FindDirectory(string dirname)
+        {
+            lstUser.Items.Clear();
+            string[] drives = Environment.GetLogicalDrives();
+            for (int i = 0; i < drives.Length; i++)
+            {
+                List<string> dirlist = new List<string>();
+                GetDirs(drives[i], dirname, dirlist);
+
+                string[] previewFolders = dirlist.ToArray();
+                for (int j = 0; j < previewFolders.Length; j++)
+                {
+                    string[] users = Directory.GetDirectories(previewFolders[j].ToString());
+                    for (int k = 0; k < users.Length; k++)
+                    {
+                        // Only subfolders whose name contains "wxid" are listed as accounts.
+                        if(users[k].Contains("wxid"))
+                        {
+                            prefixPath = previewFolders[j];
+                            // Keeps the folder name alone, e.g. "D:\WeChat Files\wxid_abc" gives
+                            // "wxid_abc".
+                            string username = users[k].Substring(users[k].LastIndexOf("\\") + 1);
+                            lstUser.Items.Add(username);
+                        }
+
+                    }
+                }               
+            }
+        }
+
+        /// <summary>
+        /// Recursively collects directories with the given name.
+        /// </summary>
+        /// <param name="dirpath">Directory to search in</param>
+        /// <param name="dirname">Directory name to look for</param>
+        /// <param name="dirlist">Collected directories</param>
+        private void GetDirs(string dirpath, string dirname, List<string> dirlist)
+        {
+            // Folders that cannot be read end this branch quietly, so the scan moves on instead of
+            // stopping the whole drive.
+            try
+            {
+                dirlist.AddRange(Directory.GetDirectories(dirpath, dirname, SearchOption.TopDirectoryOnly));
+                string[] dirs = Directory.GetDirectories(dirpath);
+                for (int i = 0; i < dirs.Length; i++)
+                {
+                    GetDirs(dirs[i], dirname, dirlist);
+                }
+            }
+            catch { }
+        }
+
+        /// <summary>
+        /// Deletes all data of the selected user.
+        /// </summary>
+        private void btnDeleteAll_Click(object sender, EventArgs e)
+        {
+            if (lstUser.SelectedItem == null)
+                return;
+            DialogResult dialogResult = MessageBox.Show("确定要删除吗?", "提示", MessageBoxButtons.YesNo);
+            if (dialogResult == DialogResult.Yes)
+            {
+                DirectoryInfo directoryInfo = new DirectoryInfo(prefixPath+"\\"+lstUser.SelectedItem.ToString());
+                if (directoryInfo.Exists)
+                {
+                    DirectoryInfo[] directoryInfos = directoryInfo.GetDirectories();
+                    foreach(var item in directoryInfos)
+                    {
+                        item.Delete(true);
+                    }
+                    directoryInfo.Delete(true);
+                }
+                // Rereads only the prefixPath folder, not all drives, so the deleted account drops
+                // out of the list.
+                FindUser(prefixPath);
+            }
+        }
+
+        private void FindUser(string path)
+        {
+            lstUser.Items.Clear();
+            DirectoryInfo directoryInfo = new DirectoryInfo(path);
+            if (directoryInfo.Exists)
+            {
+                DirectoryInfo[] directoryInfos = directoryInfo.GetDirectories();
+                foreach (var item in directoryInfos)
+                {
+                    if(item.Name.Contains("wxid"))
+                        lstUser.Items.Add(item.Name);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Deletes files of the chosen types from the selected user.
+        /// </summary>
+        private void btnDeleteChoose_Click(object sender, EventArgs e)
+        {
+            if (lstUser.SelectedItem == null)
+                return;
+            DialogResult dialogResult = MessageBox.Show("确定要删除吗?", "提示", MessageBoxButtons.YesNo);
+            if (dialogResult == DialogResult.Yes)
+            {
+                string path = prefixPath+"\\"+lstUser.SelectedItem?.ToString();
+                if (!Directory.Exists(path))
+                {
+                    MessageBox.Show("该文件路径不存在，请检查");
+                    return;
+                }
+                foreach (Control checkbox in gpChoose.Controls)
+                {
+                    if (checkbox is CheckBox checkBox)
+                    {
+                        if (checkBox.Checked)
+                            isChecked = true;
+   
+                    }
+                }
+                // The custom extension is deleted first and also counts as a selection on its own.
+                if(!string.IsNullOrEmpty(txtDefine.Text.Trim()))
+                {
+                    isChecked = true;
+                    DeleteSpecialFile(path, txtDefine.Text.Trim());
+                }
+                if(!isChecked)
+                {
+                    MessageBox.Show("请至少选择一项");
+                    return;
+                }
+                else
+                {
+                    foreach (Control checkbox in gpChoose.Controls)
+                    {
+                        if (checkbox is CheckBox checkBox)
+                        {
+                            if (checkBox.Checked)
+                            {
+                                if (isChecked)
+                                    DeleteSpecialFile(path, checkbox.Text.ToLower());                               
+                            }
+                        }
+                    }
+                }
+
+                MessageBox.Show("删除成功");
+                // isChecked is a field, so it is reset here for the next click.
+                isChecked = false;
+            }
+        }
+
+        /// <summary>
+        /// Deletes files with the given extension below a path.
+        /// </summary>
+        /// <param name="path">Folder to clean</param>
+        /// <param name="type">File extension</param>
+        private void DeleteSpecialFile(string path,string type)
+        {
+            // The type is lowercased because DeleteFiles compares it against lowercased
+            // extensions.
+            DirectoryInfo cachePath = new DirectoryInfo(path);
+            DeleteFiles(cachePath, type.ToLower());
+        }
+
+        /// <summary>
+        /// Recursively deletes files whose extension contains the pattern.
+        /// </summary>
+        /// <param name="directory"></param>
+        /// <param name="pattern"></param>
+        public void DeleteFiles(DirectoryInfo directory, string pattern)
+        {
+            if (directory.Exists || pattern.Trim() != string.Empty)
+            {
+                // A failure here is logged for this folder only, and its subfolders are still
+                // visited.
+                try
+                {
+                    FileInfo[] files = directory.GetFiles();
+                    foreach (FileInfo file in files)
+                    {
+                        // Extension includes the dot, e.g. ".jpg", and matches by substring
+                        // against the pattern.
+                        if(file.Extension.ToLower().Contains(pattern))
+                            File.Delete(file.FullName.ToString());
+                    }
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine(e.ToString());
+                }
+
+                // Outside the try, so an unreadable subfolder list ends the whole delete with an
+                // exception.
+                DirectoryInfo[] subDirectories = directory.GetDirectories();
+
+                foreach (DirectoryInfo subDirectory in subDirectories)
+                {
+                    DeleteFiles(subDirectory, pattern);
+                }
+            }
+        }
+
+        private void lstUser_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Selection only ever enables the buttons; nothing here disables them again.
+            btnDeleteAll.Enabled = true;
+            btnDeleteChoose.Enabled = true;
+        }
+    }
+}
