@@ -48,7 +48,7 @@ namespace WXCleaner
                             prefixPath = previewFolders[j];
                             // Keeps the folder name alone, e.g. "D:\WeChat Files\wxid_abc" gives
                             // "wxid_abc".
-                            string username = users[k].Substring(users[k].LastIndexOf("\\") + 1);
+                            string username = Path.GetFileName(users[k]);
                             lstUser.Items.Add(username);
                         }
 
@@ -73,6 +73,8 @@ namespace WXCleaner
                 string[] dirs = Directory.GetDirectories(dirpath);
                 for (int i = 0; i < dirs.Length; i++)
                 {
+                    // A linked folder can lead back above itself, so the walk does not enter it.
+                    if ((File.GetAttributes(dirs[i]) & FileAttributes.ReparsePoint) != 0) continue;
                     GetDirs(dirs[i], dirname, dirlist);
                 }
             }
