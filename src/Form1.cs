@@ -193,13 +193,13 @@ namespace WXCleaner
         }
 
         /// <summary>
-        /// Recursively deletes files whose extension contains the pattern.
+        /// Recursively deletes files whose extension is the pattern, with or without its dot.
         /// </summary>
         /// <param name="directory"></param>
         /// <param name="pattern"></param>
         public void DeleteFiles(DirectoryInfo directory, string pattern)
         {
-            if (directory.Exists || pattern.Trim() != string.Empty)
+            if (directory.Exists && pattern.Trim() != string.Empty)
             {
                 // A failure here is logged for this folder only, and its subfolders are still
                 // visited.
@@ -208,9 +208,9 @@ namespace WXCleaner
                     FileInfo[] files = directory.GetFiles();
                     foreach (FileInfo file in files)
                     {
-                        // Extension includes the dot, e.g. ".jpg", and matches by substring
-                        // against the pattern.
-                        if(file.Extension.ToLower().Contains(pattern))
+                        // Extension includes the dot, e.g. ".jpg", and must equal the pattern
+                        // whole, so "doc" leaves ".docx" alone.
+                        if(file.Extension.ToLower().TrimStart('.') == pattern.TrimStart('.'))
                             File.Delete(file.FullName.ToString());
                     }
                 }
