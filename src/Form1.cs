@@ -9,10 +9,14 @@ namespace WXCleaner
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Holds the last "WeChat Files" folder found; every delete and refresh builds its paths
-        /// from this one folder.
+        /// Holds the "WeChat Files" folder of the selected account; both deletes build their paths
+        /// from it.
         /// </summary>
         string prefixPath = String.Empty;
+        /// <summary>
+        /// The "WeChat Files" folder of each listed account, in list order.
+        /// </summary>
+        List<string> userFolders = new List<string>();
         bool isChecked = false;
 
         public Form1()
@@ -30,6 +34,7 @@ namespace WXCleaner
         private void FindDirectory(string dirname)
         {
             lstUser.Items.Clear();
+            userFolders.Clear();
             string[] drives = Environment.GetLogicalDrives();
             for (int i = 0; i < drives.Length; i++)
             {
@@ -50,6 +55,7 @@ namespace WXCleaner
                             // "wxid_abc".
                             string username = Path.GetFileName(users[k]);
                             lstUser.Items.Add(username);
+                            userFolders.Add(prefixPath);
                         }
 
                     }
@@ -101,15 +107,18 @@ namespace WXCleaner
                     }
                     directoryInfo.Delete(true);
                 }
-                // Rereads only the prefixPath folder, not all drives, so the deleted account drops
-                // out of the list.
-                FindUser(prefixPath);
+                // Rereads only the folders already listed, not all drives, so the deleted account
+                // drops out of the list and the accounts of the other folders stay.
+                string[] folders = userFolders.Distinct().ToArray();
+                lstUser.Items.Clear();
+                userFolders.Clear();
+                foreach (string folder in folders)
+                    FindUser(folder);
             }
         }
 
         private void FindUser(string path)
         {
-            lstUser.Items.Clear();
             DirectoryInfo directoryInfo = new DirectoryInfo(path);
             if (directoryInfo.Exists)
             {
@@ -117,7 +126,10 @@ namespace WXCleaner
                 foreach (var item in directoryInfos)
                 {
                     if(item.Name.Contains("wxid"))
+                    {
                         lstUser.Items.Add(item.Name);
+                        userFolders.Add(path);
+                    }
                 }
             }
         }
@@ -232,6 +244,8 @@ namespace WXCleaner
 
         private void lstUser_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (lstUser.SelectedIndex >= 0)
+                prefixPath = userFolders[lstUser.SelectedIndex];
             // Selection only ever enables the buttons; nothing here disables them again.
             btnDeleteAll.Enabled = true;
             btnDeleteChoose.Enabled = true;

@@ -13,18 +13,21 @@ namespace WXCleaner.Tests
 {
     /// <summary>
     /// Makes a "WeChat Files" folder under the temp folder, with two accounts and "All Users",
-    /// and removes it afterwards: the form cleans the last such folder that it finds.
+    /// and a second one below it with wxid_carol, which the scan finds last; removes both
+    /// afterwards.
     /// </summary>
     public class Form1Tests : IDisposable
     {
         readonly string root = Path.Combine(Path.GetTempPath(), "WXCleanerTests_" + Guid.NewGuid().ToString("N"));
         readonly string weChatFiles;
+        readonly string carol;
 
         public Form1Tests()
         {
             weChatFiles = Path.Combine(root, "WeChat Files");
             foreach (string name in new[] { "wxid_alice", "wxid_bob", "All Users" })
                 Directory.CreateDirectory(Path.Combine(weChatFiles, name));
+            carol = Directory.CreateDirectory(Path.Combine(root, "other", "WeChat Files", "wxid_carol")).FullName;
         }
 
         public void Dispose()
@@ -112,7 +115,8 @@ namespace WXCleaner.Tests
 
                 Click(form, "btnDeleteAll", DialogResult.Yes);
                 Assert.False(Directory.Exists(Path.Combine(weChatFiles, "wxid_alice")));
-                Assert.Equal(new[] { "wxid_bob" }, lstUser.Items.Cast<string>());
+                Assert.True(Directory.Exists(carol));
+                Assert.Equal(new[] { "wxid_bob", "wxid_carol" }, lstUser.Items.Cast<string>());
             }
         }
 
