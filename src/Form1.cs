@@ -214,7 +214,7 @@ namespace WXCleaner
             if (directory.Exists && pattern.Trim() != string.Empty)
             {
                 // A failure here is logged for this folder only, and its subfolders are still
-                // visited.
+                // visited; a file that cannot be deleted is logged and the next one is tried.
                 try
                 {
                     FileInfo[] files = directory.GetFiles();
@@ -223,7 +223,16 @@ namespace WXCleaner
                         // Extension includes the dot, e.g. ".jpg", and must equal the pattern
                         // whole, so "doc" leaves ".docx" alone.
                         if(file.Extension.ToLower().TrimStart('.') == pattern.TrimStart('.'))
-                            File.Delete(file.FullName.ToString());
+                        {
+                            try
+                            {
+                                File.Delete(file.FullName.ToString());
+                            }
+                            catch (Exception e)
+                            {
+                                Console.WriteLine(e.ToString());
+                            }
+                        }
                     }
                 }
                 catch (Exception e)
