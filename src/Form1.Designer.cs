@@ -46,8 +46,8 @@ namespace WXCleaner
             this.chkMP4 = new System.Windows.Forms.CheckBox();
             this.chkDOC = new System.Windows.Forms.CheckBox();
             this.chkJPG = new System.Windows.Forms.CheckBox();
-            this.checkBox2 = new System.Windows.Forms.CheckBox();
-            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.chkRAR = new System.Windows.Forms.CheckBox();
+            this.chkZIP = new System.Windows.Forms.CheckBox();
             this.chkPPTX = new System.Windows.Forms.CheckBox();
             this.chkPPT = new System.Windows.Forms.CheckBox();
             this.chkINI = new System.Windows.Forms.CheckBox();
@@ -100,8 +100,8 @@ namespace WXCleaner
             this.gpChoose.Controls.Add(this.chkMP4);
             this.gpChoose.Controls.Add(this.chkDOC);
             this.gpChoose.Controls.Add(this.chkJPG);
-            this.gpChoose.Controls.Add(this.checkBox2);
-            this.gpChoose.Controls.Add(this.checkBox1);
+            this.gpChoose.Controls.Add(this.chkRAR);
+            this.gpChoose.Controls.Add(this.chkZIP);
             this.gpChoose.Controls.Add(this.chkPPTX);
             this.gpChoose.Controls.Add(this.chkPPT);
             this.gpChoose.Controls.Add(this.chkINI);
@@ -239,25 +239,25 @@ namespace WXCleaner
             this.chkJPG.Text = "jpg";
             this.chkJPG.UseVisualStyleBackColor = true;
             // 
-            // checkBox2
+            // chkRAR
             // 
-            this.checkBox2.AutoSize = true;
-            this.checkBox2.Location = new System.Drawing.Point(71, 102);
-            this.checkBox2.Name = "checkBox2";
-            this.checkBox2.Size = new System.Drawing.Size(42, 16);
-            this.checkBox2.TabIndex = 0;
-            this.checkBox2.Text = "rar";
-            this.checkBox2.UseVisualStyleBackColor = true;
+            this.chkRAR.AutoSize = true;
+            this.chkRAR.Location = new System.Drawing.Point(71, 102);
+            this.chkRAR.Name = "chkRAR";
+            this.chkRAR.Size = new System.Drawing.Size(42, 16);
+            this.chkRAR.TabIndex = 0;
+            this.chkRAR.Text = "rar";
+            this.chkRAR.UseVisualStyleBackColor = true;
             // 
-            // checkBox1
+            // chkZIP
             // 
-            this.checkBox1.AutoSize = true;
-            this.checkBox1.Location = new System.Drawing.Point(13, 102);
-            this.checkBox1.Name = "checkBox1";
-            this.checkBox1.Size = new System.Drawing.Size(42, 16);
-            this.checkBox1.TabIndex = 0;
-            this.checkBox1.Text = "zip";
-            this.checkBox1.UseVisualStyleBackColor = true;
+            this.chkZIP.AutoSize = true;
+            this.chkZIP.Location = new System.Drawing.Point(13, 102);
+            this.chkZIP.Name = "chkZIP";
+            this.chkZIP.Size = new System.Drawing.Size(42, 16);
+            this.chkZIP.TabIndex = 0;
+            this.chkZIP.Text = "zip";
+            this.chkZIP.UseVisualStyleBackColor = true;
             // 
             // chkPPTX
             // 
@@ -351,8 +351,8 @@ namespace WXCleaner
         private System.Windows.Forms.CheckBox chkPPTX;
         private System.Windows.Forms.CheckBox chkPDF;
         private System.Windows.Forms.CheckBox chkGif;
-        private System.Windows.Forms.CheckBox checkBox2;
-        private System.Windows.Forms.CheckBox checkBox1;
+        private System.Windows.Forms.CheckBox chkRAR;
+        private System.Windows.Forms.CheckBox chkZIP;
         private System.Windows.Forms.TextBox txtDefine;
         private System.Windows.Forms.Label label2;
     }
