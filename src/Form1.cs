@@ -41,16 +41,15 @@ namespace WXCleaner
                 List<string> dirlist = new List<string>();
                 GetDirs(drives[i], dirname, dirlist);
 
-                string[] previewFolders = dirlist.ToArray();
-                for (int j = 0; j < previewFolders.Length; j++)
+                for (int j = 0; j < dirlist.Count; j++)
                 {
-                    string[] users = Directory.GetDirectories(previewFolders[j].ToString());
+                    string[] users = Directory.GetDirectories(dirlist[j]);
                     for (int k = 0; k < users.Length; k++)
                     {
                         // Only subfolders whose name contains "wxid" are listed as accounts.
                         if(users[k].Contains("wxid"))
                         {
-                            prefixPath = previewFolders[j];
+                            prefixPath = dirlist[j];
                             // Keeps the folder name alone, e.g. "D:\WeChat Files\wxid_abc" gives
                             // "wxid_abc".
                             string username = Path.GetFileName(users[k]);
@@ -144,7 +143,7 @@ namespace WXCleaner
             DialogResult dialogResult = MessageBox.Show("确定要删除吗?", "提示", MessageBoxButtons.YesNo);
             if (dialogResult == DialogResult.Yes)
             {
-                string path = prefixPath+"\\"+lstUser.SelectedItem?.ToString();
+                string path = prefixPath+"\\"+lstUser.SelectedItem.ToString();
                 if (!Directory.Exists(path))
                 {
                     MessageBox.Show("该文件路径不存在，请检查");
@@ -200,8 +199,7 @@ namespace WXCleaner
         {
             // The type is lowercased because DeleteFiles compares it against lowercased
             // extensions.
-            DirectoryInfo cachePath = new DirectoryInfo(path);
-            DeleteFiles(cachePath, type.ToLower());
+            DeleteFiles(new DirectoryInfo(path), type.ToLower());
         }
 
         /// <summary>
@@ -226,7 +224,7 @@ namespace WXCleaner
                         {
                             try
                             {
-                                File.Delete(file.FullName.ToString());
+                                File.Delete(file.FullName);
                             }
                             catch (Exception e)
                             {
