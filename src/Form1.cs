@@ -149,9 +149,9 @@ namespace WXCleaner
                     MessageBox.Show("该文件路径不存在，请检查");
                     return;
                 }
-                foreach (Control checkbox in gpChoose.Controls)
+                foreach (Control control in gpChoose.Controls)
                 {
-                    if (checkbox is CheckBox checkBox)
+                    if (control is CheckBox checkBox)
                     {
                         if (checkBox.Checked)
                             isChecked = true;
@@ -171,14 +171,14 @@ namespace WXCleaner
                 }
                 else
                 {
-                    foreach (Control checkbox in gpChoose.Controls)
+                    foreach (Control control in gpChoose.Controls)
                     {
-                        if (checkbox is CheckBox checkBox)
+                        if (control is CheckBox checkBox)
                         {
                             if (checkBox.Checked)
                             {
                                 if (isChecked)
-                                    DeleteSpecialFile(path, checkbox.Text.ToLower());                               
+                                    DeleteSpecialFile(path, checkBox.Text.ToLower());                               
                             }
                         }
                     }
